@@ -1,0 +1,48 @@
+namespace STL_Generic.Properties
+{
+  // This class allows you to handle specific events on the settings class:
+  //  The SettingChanging event is raised before a setting's value is changed.
+  //  The PropertyChanged event is raised after a setting's value is changed.
+  //  The SettingsLoaded event is raised after the setting values are loaded.
+  //  The SettingsSaving event is raised before the setting values are saved.
+  public class Settings : System.Configuration.ApplicationSettingsBase
+  {
+
+    private static Settings m_Value;
+    private static object m_SyncObject = new object();
+    public static Settings Value
+    {
+      get
+      {
+        // The first check avoids taking the lock once the instance exists; every later read
+        // returns the same object.
+        if( m_Value == null )
+        {
+          System.Threading.Monitor.Enter( m_SyncObject );
+          // Checked again after acquiring the lock, so two threads that both saw null do not each
+          // create an instance.
+          if( m_Value == null )
+          {
+            try
+            {
+              // The new object goes into a local first, so m_Value is assigned only after the
+              // constructor has returned.
+              Settings tmp = new Settings();
+              m_Value = tmp;
+            }
+            finally
+            {
+              System.Threading.Monitor.Exit( m_SyncObject );
+            }
+          }
+        }
+        return m_Value;
+      }
+    }
+
+    public Settings()
+    {
+    }
+
+  }
+}

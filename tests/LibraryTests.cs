@@ -50,10 +50,11 @@ public class LibraryTests {
     Assert.Equal(new object[] { "a", 1, true, 2.5, 3, 'z' },
         new[] { t[0], t[1], t[2], t[3], t[4], t[5] });
     Assert.Equal(6, t.Length);
-    Assert.Equal(4, Tuple.Make(1, 2, 3, 4.0).Length);
+    var t4 = (Tuple<int, int, int, double>) Tuple.Make(1, 2, 3, 4.0);
+    Assert.Equal(4, t4.Length);
     int a = 0, b = 0, c = 0;
     double d = 0;
-    ((Tuple<int, int, int, double>) Tuple.Make(1, 2, 3, 4.0)).Tie(ref a, ref b, ref c, ref d);
+    t4.Tie(ref a, ref b, ref c, ref d);
     Assert.Equal(new[] { 1, 2, 3, 4.0 }, new double[] { a, b, c, d });
   }
 }

@@ -19,21 +19,21 @@ namespace STL_Generic.Properties
         if( m_Value == null )
         {
           System.Threading.Monitor.Enter( m_SyncObject );
-          // Checked again after acquiring the lock, so two threads that both saw null do not each
-          // create an instance.
-          if( m_Value == null )
+          try
           {
-            try
+            // Checked again after acquiring the lock, so two threads that both saw null do not each
+            // create an instance.
+            if( m_Value == null )
             {
               // The new object goes into a local first, so m_Value is assigned only after the
               // constructor has returned.
               Settings tmp = new Settings();
               m_Value = tmp;
             }
-            finally
-            {
-              System.Threading.Monitor.Exit( m_SyncObject );
-            }
+          }
+          finally
+          {
+            System.Threading.Monitor.Exit( m_SyncObject );
           }
         }
         return m_Value;

@@ -20,20 +20,20 @@ namespace STL.Generic {
     }
 
     public static Func<T, Boolean> Not1<T>(Func<T, Boolean> predicate) {
-      return x => __NOT__(predicate(x));
+      return x => Not(predicate(x));
     }
 
     /// <summary>
     /// Both arguments are evaluated before the call, so &amp;&amp; gives no short-circuit benefit
     /// here.
     /// </summary>
-    private static Boolean __AND__(Boolean x, Boolean y) {
+    private static Boolean And(Boolean x, Boolean y) {
       return x && y;
     }
-    private static Boolean __OR__(Boolean x, Boolean y) {
+    private static Boolean Or(Boolean x, Boolean y) {
       return x || y;
     }
-    private static Boolean __NOT__(Boolean x) {
+    private static Boolean Not(Boolean x) {
       return !x;
     }
   }

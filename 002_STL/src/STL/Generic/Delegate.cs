@@ -1,5 +1,3 @@
-using STL.Generic;
-
 namespace STL.Generic {
   /// <summary>
   /// The two parameter types are independent. With a void return, any result must flow through the

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using STL.Generic;
 
 namespace STL.Generic {
   public static class Functional {

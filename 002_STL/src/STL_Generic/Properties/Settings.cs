@@ -25,10 +25,7 @@ namespace STL_Generic.Properties
             // create an instance.
             if( m_Value == null )
             {
-              // The new object goes into a local first, so m_Value is assigned only after the
-              // constructor has returned.
-              Settings tmp = new Settings();
-              m_Value = tmp;
+              m_Value = new Settings();
             }
           }
           finally
